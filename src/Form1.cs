@@ -1,0 +1,114 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace memoWI
+{
+    /// <summary>
+    /// メインフォームクラス。
+    /// </summary>
+    public partial class Form1 : Form
+    {
+	#region プロパティ
+
+	/// <summary>
+	/// 背景画像フォームクラスのプロパティ
+	/// (背景色が設定されているときは null)
+	/// </summary>
+	public ImgForm imgForm
+	{
+	    get { return _imgForm; }
+	    set { _imgForm = value; }
+	}
+	private ImgForm _imgForm;
+
+	/// <summary>
+	/// ダミーフォームクラスのプロパティ
+	/// </summary>
+	public Dummy Dmm
+	{
+	    get { return _dmm; }
+	    set { _dmm = value; }
+	}
+	private Dummy _dmm;
+
+	/// <summary>
+	/// OS が Windows XP であるかどうかのプロパティ
+	/// </summary>
+	public bool XpFlag
+	{
+	    get { return _xpFlag; }
+	    set { _xpFlag = value; }
+	}
+	private bool _xpFlag;
+
+	/// <summary>
+	/// 背景画像のファイルパスのプロパティ
+	/// </summary>
+	public string ImgFilePath
+	{
+	    get { return _imgFilePath; }
+	    set { _imgFilePath = value; }
+	}
+	private string _imgFilePath;
+
+	#endregion
+
+	#region メソッド
+
+	#region コンストラクタ
+	/// <summary>
+	/// Form1 クラスのインスタンスを初期化します。
+	/// </summary>
+	public Form1()
+	{
+	    InitializeComponent();
+	    Icon = Properties.Resources.memoWI;
+
+	    // Windows XP (バージョン 5.1) の場合のみ true
+	    XpFlag = Environment.OSVersion.Platform == PlatformID.Win32NT
+		&& Environment.OSVersion.Version.Major == 5
+		&& Environment.OSVersion.Version.Minor == 1;
+	}
+	#endregion
+
+	/// <summary>
+	/// オプション画面をモーダルで表示し、
+	/// OK の場合に各種オプションを反映するイベントハンドラ
+	/// </summary>
+	/// <param name="sender">オプションのメニュー項目</param>
+	/// <param name="e">イベントデータ</param>
+	private void OptionToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+	    using (Option option = new Option(this))
+	    {
+		if (option.ShowDialog(this) == DialogResult.OK)
+		{
+		    option.SetOption();
+		}
+	    }
+	}
+
+	/// <summary>
+	/// Move, Resize イベントハンドラ
+	/// 背景画像フォームと BGフォームをメインフォームの位置、大きさに合わせる
+	/// </summary>
+	/// <param name="sender">メインフォーム</param>
+	/// <param name="e">イベントデータ</param>
+	private void Form1_MoveResize(object sender, EventArgs e)
+	{
+	    if (this.imgForm != null) // 背景画像が設定されている場合
+	    {
+		// Option.SetImgForm と同じ位置、大きさにする
+		this.imgForm.Location = this.Location + new Size(0, 2);
+		this.imgForm.Size = this.Size - new Size(0, 2);
+		if (this.imgForm.Bg != null)
+		{
+		    this.imgForm.Bg.Bounds = this.imgForm.Bounds;
+		}
+	    }
+	}
+
+	#endregion
+    }
+}
