@@ -12,6 +12,7 @@ namespace memoWI
 	private System.Windows.Forms.MenuStrip menuStrip1;
 	private System.Windows.Forms.ToolStripMenuItem ToolToolStripMenuItem;
 	private System.Windows.Forms.ToolStripMenuItem OptionToolStripMenuItem;
+	private System.Windows.Forms.ToolStripMenuItem TopMostToolStripMenuItem;
 	/// <summary>
 	/// メモのテキストボックス
 	/// </summary>
@@ -42,6 +43,7 @@ namespace memoWI
 	    this.menuStrip1 = new System.Windows.Forms.MenuStrip();
 	    this.ToolToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 	    this.OptionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+	    this.TopMostToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 	    this.menuStrip1.SuspendLayout();
 	    this.SuspendLayout();
 	    // 
@@ -67,7 +69,8 @@ namespace memoWI
 	    // ToolToolStripMenuItem
 	    // 
 	    this.ToolToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-	    this.OptionToolStripMenuItem});
+	    this.OptionToolStripMenuItem,
+	    this.TopMostToolStripMenuItem});
 	    this.ToolToolStripMenuItem.Name = "ToolToolStripMenuItem";
 	    this.ToolToolStripMenuItem.Size = new System.Drawing.Size(56, 20);
 	    this.ToolToolStripMenuItem.Text = "ツール(&T)";
@@ -78,6 +81,14 @@ namespace memoWI
 	    this.OptionToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
 	    this.OptionToolStripMenuItem.Text = "オプション";
 	    this.OptionToolStripMenuItem.Click += new System.EventHandler(this.OptionToolStripMenuItem_Click);
+	    // 
+	    // TopMostToolStripMenuItem
+	    // 
+	    this.TopMostToolStripMenuItem.CheckOnClick = true;
+	    this.TopMostToolStripMenuItem.Name = "TopMostToolStripMenuItem";
+	    this.TopMostToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+	    this.TopMostToolStripMenuItem.Text = "常に手前に表示";
+	    this.TopMostToolStripMenuItem.Click += new System.EventHandler(this.TopMostToolStripMenuItem_Click);
 	    // 
 	    // Form1
 	    // 

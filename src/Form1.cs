@@ -90,6 +90,21 @@ namespace memoWI
 	}
 
 	/// <summary>
+	/// メインフォームを常に手前に表示するかどうかを切り替え、
+	/// 背景画像フォーム、BGフォームにも反映するイベントハンドラ
+	/// </summary>
+	/// <param name="sender">常に手前に表示のメニュー項目</param>
+	/// <param name="e">イベントデータ</param>
+	private void TopMostToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+	    this.TopMost = this.TopMostToolStripMenuItem.Checked;
+	    using (Option option = new Option(this))
+	    {
+		option.SetTopMost();
+	    }
+	}
+
+	/// <summary>
 	/// Move, Resize イベントハンドラ
 	/// 背景画像フォームと BGフォームをメインフォームの位置、大きさに合わせる
 	/// </summary>

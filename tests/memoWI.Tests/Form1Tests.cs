@@ -250,5 +250,20 @@ namespace memoWI.Tests
             Assert.True(dmm.IsDisposed);
             Assert.True(form.Visible);
         }
+
+        [Fact]
+        public void AlwaysOnTop_IsCarriedToImageFormAndBg()
+        {
+            UseOption("OkButton", option => ChooseImage(option, 40));
+            ToolStripMenuItem item = Field<ToolStripMenuItem>(form, "TopMostToolStripMenuItem");
+
+            item.PerformClick();
+            Assert.True(item.Checked);
+            Assert.True(form.TopMost && form.imgForm.TopMost && form.imgForm.Bg.TopMost);
+
+            item.PerformClick();
+            Assert.False(item.Checked);
+            Assert.False(form.TopMost || form.imgForm.TopMost || form.imgForm.Bg.TopMost);
+        }
     }
 }
