@@ -102,6 +102,8 @@ namespace memoWI
 	    this.Text = "memoWI";
 	    this.Move += new System.EventHandler(this.Form1_MoveResize);
 	    this.Resize += new System.EventHandler(this.Form1_MoveResize);
+	    this.Shown += new System.EventHandler(this.Form1_Shown);
+	    this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
 	    this.menuStrip1.ResumeLayout(false);
 	    this.menuStrip1.PerformLayout();
 	    this.ResumeLayout(false);

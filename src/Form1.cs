@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace memoWI
@@ -122,6 +123,49 @@ namespace memoWI
 		    this.imgForm.Bg.Bounds = this.imgForm.Bounds;
 		}
 	    }
+	}
+
+	/// <summary>
+	/// Shown イベントハンドラ
+	/// 前回保存された背景画像が存在する場合、背景画像フォームを生成する
+	/// </summary>
+	/// <param name="sender">メインフォーム</param>
+	/// <param name="e">イベントデータ</param>
+	private void Form1_Shown(object sender, EventArgs e)
+	{
+	    string path = Properties.Settings.Default.ImgFilePath;
+	    if (File.Exists(path)) // ファイルが無くなっていれば背景色のまま
+	    {
+		using (Option option = new Option(this))
+		{
+		    option.ImgBox.Image = new Bitmap(path);
+		    option.StretchCheck.Checked = Properties.Settings.Default.StretchImg;
+		    option.SetImgForm();
+		}
+		this.ImgFilePath = path;
+	    }
+	}
+
+	/// <summary>
+	/// FormClosing イベントハンドラ
+	/// 背景画像を使用している場合、そのファイルパスと
+	/// 領域にサイズを合わせるかどうかを保存する
+	/// </summary>
+	/// <param name="sender">メインフォーム</param>
+	/// <param name="e">イベントデータ</param>
+	private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+	{
+	    if (this.imgForm != null) // 背景画像が設定されている場合
+	    {
+		Properties.Settings.Default.ImgFilePath = this.ImgFilePath;
+		Properties.Settings.Default.StretchImg
+		    = this.imgForm.PictureBox1.SizeMode == PictureBoxSizeMode.StretchImage;
+	    }
+	    else
+	    {
+		Properties.Settings.Default.ImgFilePath = "";
+	    }
+	    Properties.Settings.Default.Save();
 	}
 
 	#endregion

@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -15,7 +17,15 @@ namespace memoWI.Tests
     /// </summary>
     public class Form1Tests : IDisposable
     {
+        // Mono はユーザー設定をこのフォルダの下に保存する
+        private static readonly string SettingsHome = Path.Combine(Path.GetTempPath(), "memoWI.Tests");
+
         private readonly Form1 form;
+
+        static Form1Tests()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", SettingsHome);
+        }
 
         public Form1Tests()
         {
@@ -30,6 +40,12 @@ namespace memoWI.Tests
             {
                 open.Close();
             }
+            // 保存された設定を残さない
+            if (Directory.Exists(SettingsHome))
+            {
+                Directory.Delete(SettingsHome, true);
+            }
+            Settings().Reload();
         }
 
         private static T Field<T>(object owner, string name)
@@ -264,6 +280,64 @@ namespace memoWI.Tests
             item.PerformClick();
             Assert.False(item.Checked);
             Assert.False(form.TopMost || form.imgForm.TopMost || form.imgForm.Bg.TopMost);
+        }
+
+        private static ApplicationSettingsBase Settings()
+        {
+            return (ApplicationSettingsBase)typeof(Form1).Assembly.GetType("memoWI.Properties.Settings")
+                .GetProperty("Default").GetValue(null);
+        }
+
+        /// <summary>
+        /// 背景画像を選んでメインフォームを閉じ、保存された設定を読み直して新しいメインフォームを表示する。
+        /// </summary>
+        private Form1 Restart(string path, bool stretch, Action beforeStart)
+        {
+            using (Bitmap bitmap = new Bitmap(20, 10))
+            {
+                bitmap.Save(path);
+            }
+            UseOption("OkButton", option =>
+            {
+                ChooseImage(option, 0);
+                option.ImgBox.Image = new Bitmap(path);
+                option.StretchCheck.Checked = stretch;
+                form.ImgFilePath = path; // 背景画像を変更ボタンで選んだ場合と同じ
+            });
+            form.Close();
+            Settings().Reload();
+            beforeStart();
+            Form1 next = new Form1();
+            next.Show();
+            Application.DoEvents();
+            return next;
+        }
+
+        [Fact]
+        public void SavedImage_ComesBackAfterRestart()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                Form1 next = Restart(path, true, delegate { });
+                Assert.Equal(new Size(20, 10), next.imgForm.PictureBox1.Image.Size);
+                Assert.Equal(PictureBoxSizeMode.StretchImage, next.imgForm.PictureBox1.SizeMode);
+                Assert.Same(next.imgForm, next.Owner);
+                Assert.Equal(path, next.ImgFilePath);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void SavedImageWhoseFileIsGone_StartsInColourMode()
+        {
+            string path = Path.GetTempFileName();
+            Form1 next = Restart(path, false, () => File.Delete(path));
+            Assert.Null(next.imgForm);
+            Assert.Equal(SystemColors.Window, next.TBox.BackColor);
         }
     }
 }
