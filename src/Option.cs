@@ -320,9 +320,24 @@ namespace memoWI
 	    if (imgDialogResult == DialogResult.OK)
 	    {
 		// The Bitmap is built from the file path. When image mode is active it becomes the image
-		// shown in the new image form.
-		this.BgimgPictureBox.Image 
-		    = new Bitmap(openFileDialog1.FileName);
+		// shown in the new image form. A file that is not an image changes nothing.
+		Image oldImg = this.BgimgPictureBox.Image;
+		try
+		{
+		    this.BgimgPictureBox.Image 
+			= new Bitmap(openFileDialog1.FileName);
+		}
+		catch (ArgumentException)
+		{
+		    MessageBox.Show("画像ファイルを開けません。", this.Text);
+		    return;
+		}
+		// The image picked before is released, unless the image form shows it.
+		if (oldImg != null && (this.mainForm.imgForm == null
+				       || oldImg != this.mainForm.imgForm.PictureBox1.Image))
+		{
+		    oldImg.Dispose();
+		}
 
 		// The path is stored right away, even if the dialog is later cancelled.
 		this.mainForm.ImgFilePath = openFileDialog1.FileName;
@@ -354,8 +369,13 @@ namespace memoWI
             if (this.mainForm.imgForm != null) // 前の画像フォームがあった場合，それを閉じる
 	    {
                 // The old form closes while mainForm is already owned by iForm, so closing it does
-                // not close the main form.
+                // not close the main form. Its image is released too, unless iForm shows it.
+                Image oldImg = this.mainForm.imgForm.PictureBox1.Image;
                 this.mainForm.imgForm.Close();
+                if (oldImg != iForm.PictureBox1.Image)
+                {
+                    oldImg.Dispose();
+                }
 	    }
             if (this.StretchimgCheckBox.Checked == true) // 領域にサイズを合わせるの場合
             {
