@@ -70,7 +70,7 @@ namespace memoWI
             SetBgColImg();
 
             // 透明度の設定 ===============================
-            if (OpacityNumericUpDown.Value != (decimal)0)
+            if (OpacityNumericUpDown.Value != 0)
             {
                 // Both spin boxes hold transparency in percent from 0 to 80, so opacity is 1 minus
                 // value/100; for example, 30 gives 0.7. The cap keeps the window at least 0.2
@@ -152,7 +152,7 @@ namespace memoWI
                     SetImgForm();
 
                     // 画像の透明度が設定されている場合
-                    if (this.OpacityimgNumericUpDown.Value != (decimal)0)
+                    if (this.OpacityimgNumericUpDown.Value != 0)
                     {            
                         // SetImgForm has just set mainForm.imgForm, so it is not null here.
                         this.mainForm.imgForm.SetBackground(); // BGフォーム生成
